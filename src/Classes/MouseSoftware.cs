@@ -1,0 +1,6 @@
+namespace Core.Classes
+{
+    public class MouseSoftware
+    {
+    }
+}

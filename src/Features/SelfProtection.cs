@@ -1,0 +1,6 @@
+namespace Core.Features
+{
+    internal static class SelfProtection
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Core
+{
+    internal static class Resolver
+    {
+    }
+}
